@@ -1,0 +1,12 @@
+using System;
+namespace WeatherHacks
+{
+    //AquesTalkが使う関数ポインタ型です。
+    //使わないと使い辛いのであります。
+    public delegate int AquesTalkDa_Play(IntPtr hMe,
+                                         String koe, 
+                                         int speed, 
+                                         IntPtr hwnd, 
+                                         uint message, 
+                                         uint dwUser);
+}

@@ -1,0 +1,7 @@
+using System;
+namespace WeatherHacks
+{
+    //AquesTalkが使う関数ポインタ型です。
+    //使わないと使い辛いのであります。
+    public delegate void AquesTalkDa_Stop(IntPtr hMe);
+}
