@@ -1,11 +1,114 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using WMPLib;
 
 namespace WeatherHacks
 {
     public partial class Form1 : Form
     {
+        // 予報の日: 0 今日, 1 明日, 2 明後日。Voice も読む。
+        public static int GettedDay = 0;
+        // false で天気、true で最高・最低気温を描く。
+        private bool TenkiToKion = false;
+        private InitializePointInfo IPI = new InitializePointInfo();
+        private string strBackGround;
+        private int iSelectDLL;
+        private bool bTopMost;
+        private int iBGM;
+        private IntPtr hModule = IntPtr.Zero;
+        private System.Threading.Timer timer;
+        private WindowsMediaPlayer mediaPlayer = new WindowsMediaPlayer();
+
+        public static Unsafe UnsafePointer = new Unsafe();
+        public static AquesTalkDa_Create Func_Create;
+        public static AquesTalkDa_Play Func_Play;
+        public static AquesTalkDa_PlaySync Func_PlaySync;
+        public static AquesTalkDa_Stop Func_Stop;
+        public static AquesTalkDa_IsPlay Func_IsPlay;
+        public static AquesTalkDa_Release Func_Release;
+
+        [DllImport("kernel32")]
+        private static extern IntPtr LoadLibrary(string lpFileName);
+        [DllImport("kernel32")]
+        private static extern IntPtr GetProcAddress(IntPtr hModule, string lpProcName);
+        [DllImport("kernel32")]
+        private static extern bool FreeLibrary(IntPtr hModule);
+
+        // 声ごとの AquesTalkDa.dll のフォルダ。iSelectDLL の番号順。
+        private static readonly string[] AquesFolder = { "f1", "f2", "imd1", "jgr", "m1", "m2", "r1", "dvd" };
+
+        public Form1()
+        {
+            InitializeComponent();
+            timer = new System.Threading.Timer(new System.Threading.TimerCallback(MyClock), null, 0, 1000);
+        }
+
+        /// <summary>
+        /// Restores the voice, always-on-top and BGM saved at the last close, then greets. The
+        /// greeting's end message carries LParam 0, which WndProc leaves alone.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            iSelectDLL = WeatherHacks.Properties.Settings.Default.SelectDLL;
+            new ToolStripMenuItem[] { woman01ToolStripMenuItem, woman02ToolStripMenuItem, indToolStripMenuItem, jgrToolStripMenuItem,
+                man01ToolStripMenuItem, man02ToolStripMenuItem, robo1ToolStripMenuItem, dvdToolStripMenuItem }[iSelectDLL].Checked = true;
+            this.SelectAques();
+
+            bTopMost = WeatherHacks.Properties.Settings.Default.TopMost;
+            this.TopMostToolStripMenuItem.Checked = bTopMost;
+            this.TopMost = bTopMost;
+
+            iBGM = WeatherHacks.Properties.Settings.Default.BGM;
+            BGM_Start(iBGM);
+
+            this.LoadBackGround();
+            Voice.voicesOpening(this.Handle, 5, 0);
+        }
+
+        /// <summary>
+        /// Loads the AquesTalkDa.dll of voice iSelectDLL and makes the three speech handles.
+        /// </summary>
+        private void SelectAques()
+        {
+            hModule = LoadLibrary(".\\AquesTalkDa\\" + AquesFolder[iSelectDLL] + "\\AquesTalkDa.dll");
+            Func_Create = (AquesTalkDa_Create)Marshal.GetDelegateForFunctionPointer(GetProcAddress(hModule, "AquesTalkDa_Create"), typeof(AquesTalkDa_Create));
+            Func_Play = (AquesTalkDa_Play)Marshal.GetDelegateForFunctionPointer(GetProcAddress(hModule, "AquesTalkDa_Play"), typeof(AquesTalkDa_Play));
+            Func_PlaySync = (AquesTalkDa_PlaySync)Marshal.GetDelegateForFunctionPointer(GetProcAddress(hModule, "AquesTalkDa_PlaySync"), typeof(AquesTalkDa_PlaySync));
+            Func_Stop = (AquesTalkDa_Stop)Marshal.GetDelegateForFunctionPointer(GetProcAddress(hModule, "AquesTalkDa_Stop"), typeof(AquesTalkDa_Stop));
+            Func_IsPlay = (AquesTalkDa_IsPlay)Marshal.GetDelegateForFunctionPointer(GetProcAddress(hModule, "AquesTalkDa_IsPlay"), typeof(AquesTalkDa_IsPlay));
+            Func_Release = (AquesTalkDa_Release)Marshal.GetDelegateForFunctionPointer(GetProcAddress(hModule, "AquesTalkDa_Release"), typeof(AquesTalkDa_Release));
+            UnsafePointer.hMeOP = Func_Create();
+            UnsafePointer.hMeTE = Func_Create();
+            UnsafePointer.hMeKI = Func_Create();
+        }
+
+        /// <summary>
+        /// Releases the three handles and frees the current voice's DLL.
+        /// </summary>
+        private void SelectFree()
+        {
+            Func_Release(UnsafePointer.hMeOP);
+            Func_Release(UnsafePointer.hMeTE);
+            Func_Release(UnsafePointer.hMeKI);
+            FreeLibrary(hModule);
+        }
+
+        /// <summary>
+        /// Plays BGM track i + 1 (i is 0 to 9), or one of the ten at random for 10.
+        /// </summary>
+        private void BGM_Start(int i)
+        {
+            if (i == 10)
+            {
+                i = new Random().Next(10);
+            }
+            mediaPlayer.URL = string.Format(".\\bgm\\{0:00}.wav", i + 1);
+            mediaPlayer.controls.play();
+        }
+
 
 
         #region pictureBox1_Paint
