@@ -15,7 +15,7 @@
 #include <string.h>
 #include <time.h>
 
-#define MS_PER_CHAR 5
+#define MS_PER_CHAR 10
 
 typedef struct {
     pthread_t thread;
