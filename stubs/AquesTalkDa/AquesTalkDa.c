@@ -32,12 +32,10 @@ typedef struct {
 static void say(const char *koe)
 {
     Dl_info info;
-    char folder[4096] = "?";
-    if (dladdr((void *)say, &info) && info.dli_fname) {
-        strncpy(folder, info.dli_fname, sizeof folder - 1);
-        strncpy(folder, dirname(folder), sizeof folder - 1);
-    }
-    printf("AquesTalkDa[%s]: %s\n", folder, koe);
+    char path[4096] = "";
+    if (dladdr((void *)say, &info) && info.dli_fname)
+        strncpy(path, info.dli_fname, sizeof path - 1);
+    printf("AquesTalkDa[%s]: %s\n", dirname(path), koe);
     fflush(stdout);
 }
 
