@@ -188,11 +188,11 @@ namespace WeatherHacks
                         // composites over it. A relative path like the ones below resolves against
                         // the process's current directory, not the executable's folder. A missing
                         // file makes Image.FromFile throw out of this handler.
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         // The map is taken 1:1 from its top-left 450 by 330 pixels, with the
                         // 200–255 key.
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\全国\地図.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\全国\地図.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         // The frame key now replaces the map key, so only pixels with all channels
                         // in 0–100 are removed from 枠.jpg.
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
@@ -212,7 +212,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorMatrix(cm);
                         // The frame is drawn over the map with both the dark key and 70 percent
                         // alpha in force.
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\全国\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\全国\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         // Gamma and the icon key are set only now, after the map and frame, so
                         // they apply to the icons alone.
@@ -369,9 +369,9 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\全国\地図.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\全国\地図.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -380,7 +380,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\全国\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\全国\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -819,10 +819,10 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         // The map is drawn 1:1 with the 200–255 key, as in 全国.
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\北海道\北海道.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\北海道\北海道.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -831,7 +831,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\北海道\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\北海道\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -905,9 +905,9 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\北海道\北海道.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\北海道\北海道.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -916,7 +916,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\北海道\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\北海道\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -1128,7 +1128,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         // Unlike 全国, the alpha matrix is set before the regional map is drawn. The
                         // map therefore gets both the 200–255 key from above and 70 percent alpha,
@@ -1140,7 +1140,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東北\東北.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東北\東北.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         // Alpha goes back to 1 before the core image, so the core is drawn fully
                         // opaque over the faded map. The 200–255 key is still active and also
                         // removes the core's light pixels.
@@ -1159,7 +1159,7 @@ namespace WeatherHacks
                         rectSrc.Y = 26;
                         rectSrc.Width = 140;
                         rectSrc.Height = 284;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東北\東北core.jpg"), rectSrc, 0, 0, 140, 284, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東北\東北core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 140, 284, GraphicsUnit.Pixel, ImgAttributes);
                         // The frame key is set only after the core is drawn. Setting it earlier
                         // would also make the core's dark pixels transparent, and it would drop
                         // the light key from the core.
@@ -1177,7 +1177,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東北\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東北\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         // As in 全国, gamma and the icon key come after the frame, so only the icons
                         // get them.
@@ -1245,7 +1245,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -1254,7 +1254,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東北\東北.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東北\東北.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -1266,7 +1266,7 @@ namespace WeatherHacks
                         rectSrc.Y = 26;
                         rectSrc.Width = 140;
                         rectSrc.Height = 284;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東北\東北core.jpg"), rectSrc, 0, 0, 140, 284, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東北\東北core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 140, 284, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -1278,7 +1278,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東北\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東北\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -1481,7 +1481,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -1490,7 +1490,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\関東\関東.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\関東\関東.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -1504,7 +1504,7 @@ namespace WeatherHacks
                         rectSrc.Y = 32;
                         rectSrc.Width = 287;
                         rectSrc.Height = 296;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\関東\関東core.jpg"), rectSrc, 0, 0, 287, 296, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\関東\関東core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 287, 296, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -1516,7 +1516,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\関東\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\関東\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -1596,7 +1596,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -1605,7 +1605,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\関東\関東.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\関東\関東.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -1617,7 +1617,7 @@ namespace WeatherHacks
                         rectSrc.Y = 32;
                         rectSrc.Width = 287;
                         rectSrc.Height = 296;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\関東\関東core.jpg"), rectSrc, 0, 0, 287, 296, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\関東\関東core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 287, 296, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -1629,7 +1629,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\関東\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\関東\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -1893,7 +1893,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -1902,7 +1902,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\信越\信越.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\信越\信越.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -1915,7 +1915,7 @@ namespace WeatherHacks
                         rectSrc.Y = 28;
                         rectSrc.Width = 294;
                         rectSrc.Height = 286;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\信越\信越core.jpg"), rectSrc, 0, 0, 294, 286, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\信越\信越core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 294, 286, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -1927,7 +1927,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\信越\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\信越\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -1984,7 +1984,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -1993,7 +1993,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\信越\信越.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\信越\信越.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -2005,7 +2005,7 @@ namespace WeatherHacks
                         rectSrc.Y = 28;
                         rectSrc.Width = 294;
                         rectSrc.Height = 286;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\信越\信越core.jpg"), rectSrc, 0, 0, 294, 286, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\信越\信越core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 294, 286, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -2017,7 +2017,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\信越\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\信越\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -2196,7 +2196,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -2205,7 +2205,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東海\東海.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東海\東海.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -2218,7 +2218,7 @@ namespace WeatherHacks
                         rectSrc.Y = 71;
                         rectSrc.Width = 262;
                         rectSrc.Height = 254;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東海\東海core.jpg"), rectSrc, 0, 0, 262, 254, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東海\東海core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 262, 254, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -2230,7 +2230,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東海\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東海\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -2283,7 +2283,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -2292,7 +2292,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東海\東海.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東海\東海.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -2304,7 +2304,7 @@ namespace WeatherHacks
                         rectSrc.Y = 71;
                         rectSrc.Width = 262;
                         rectSrc.Height = 254;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東海\東海core.jpg"), rectSrc, 0, 0, 262, 254, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東海\東海core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 262, 254, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -2316,7 +2316,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\東海\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\東海\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -2472,7 +2472,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -2481,7 +2481,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\近畿\近畿.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\近畿\近畿.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -2494,7 +2494,7 @@ namespace WeatherHacks
                         rectSrc.Y = 18;
                         rectSrc.Width = 231;
                         rectSrc.Height = 305;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\近畿\近畿core.jpg"), rectSrc, 0, 0, 231, 305, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\近畿\近畿core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 231, 305, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -2506,7 +2506,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\近畿\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\近畿\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -2569,7 +2569,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -2578,7 +2578,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\近畿\近畿.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\近畿\近畿.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -2590,7 +2590,7 @@ namespace WeatherHacks
                         rectSrc.Y = 18;
                         rectSrc.Width = 231;
                         rectSrc.Height = 305;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\近畿\近畿core.jpg"), rectSrc, 0, 0, 231, 305, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\近畿\近畿core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 231, 305, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -2602,7 +2602,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\近畿\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\近畿\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -2810,7 +2810,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -2819,7 +2819,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\中国\中国.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\中国\中国.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -2833,7 +2833,7 @@ namespace WeatherHacks
                         rectSrc.Y = 59;
                         rectSrc.Width = 316;
                         rectSrc.Height = 186;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\中国\中国core.jpg"), rectSrc, 0, 0, 316, 186, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\中国\中国core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 316, 186, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -2845,7 +2845,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\中国\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\中国\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -2902,7 +2902,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -2911,7 +2911,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\中国\中国.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\中国\中国.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -2923,7 +2923,7 @@ namespace WeatherHacks
                         rectSrc.Y = 59;
                         rectSrc.Width = 316;
                         rectSrc.Height = 186;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\中国\中国core.jpg"), rectSrc, 0, 0, 316, 186, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\中国\中国core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 316, 186, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -2935,7 +2935,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\中国\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\中国\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -3113,7 +3113,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -3122,7 +3122,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\四国\四国.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\四国\四国.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -3135,7 +3135,7 @@ namespace WeatherHacks
                         rectSrc.Y = 106;
                         rectSrc.Width = 246;
                         rectSrc.Height = 200;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\四国\四国core.jpg"), rectSrc, 0, 0, 246, 200, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\四国\四国core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 246, 200, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -3147,7 +3147,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\四国\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\四国\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -3197,7 +3197,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -3206,7 +3206,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\四国\四国.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\四国\四国.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -3218,7 +3218,7 @@ namespace WeatherHacks
                         rectSrc.Y = 106;
                         rectSrc.Width = 246;
                         rectSrc.Height = 200;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\四国\四国core.jpg"), rectSrc, 0, 0, 246, 200, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\四国\四国core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 246, 200, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -3230,7 +3230,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\四国\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\四国\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -3382,7 +3382,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -3391,7 +3391,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\九州\九州.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\九州\九州.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -3405,7 +3405,7 @@ namespace WeatherHacks
                         rectSrc.Y = 83;
                         rectSrc.Width = 169;
                         rectSrc.Height = 232;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\九州\九州core.jpg"), rectSrc, 0, 0, 169, 232, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\九州\九州core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 169, 232, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -3417,7 +3417,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\九州\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\九州\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -3487,7 +3487,7 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -3496,7 +3496,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\九州\九州.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\九州\九州.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
                         cm.Matrix22 = 1f;
@@ -3509,7 +3509,7 @@ namespace WeatherHacks
                         rectSrc.Y = 83;
                         rectSrc.Width = 169;
                         rectSrc.Height = 232;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\九州\九州core.jpg"), rectSrc, 0, 0, 169, 232, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\九州\九州core.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 169, 232, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         cm.Matrix00 = 1f;
                         cm.Matrix11 = 1f;
@@ -3521,7 +3521,7 @@ namespace WeatherHacks
                         rectSrc.Y = 0;
                         rectSrc.Width = 450;
                         rectSrc.Height = 330;
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\九州\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\九州\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -3757,10 +3757,10 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
                         // The map is drawn 1:1 with the light key and no alpha matrix, as in 全国.
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\南西\南西.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\南西\南西.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -3769,7 +3769,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\南西\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\南西\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));
@@ -3838,9 +3838,9 @@ namespace WeatherHacks
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey1, colorKey1, colorKey1), Color.FromArgb(255, 255, 255));
                         Rectangle rectSrc = new Rectangle(0, 0, 450, 330);
 
-                        e.Graphics.DrawImage(Image.FromFile(strBackGround), rectSrc);
+                        using (Image image = Image.FromFile(strBackGround)) e.Graphics.DrawImage(image, rectSrc);
 
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\南西\南西.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\南西\南西.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
                         ImgAttributes.SetColorKey(Color.FromArgb(0, 0, 0), Color.FromArgb(colorKey2, colorKey2, colorKey2));
                         ColorMatrix cm = new ColorMatrix();
                         cm.Matrix00 = 1f;
@@ -3849,7 +3849,7 @@ namespace WeatherHacks
                         cm.Matrix33 = 0.7f;
                         cm.Matrix44 = 1f;
                         ImgAttributes.SetColorMatrix(cm);
-                        e.Graphics.DrawImage(Image.FromFile(@".\jpg\南西\枠.jpg"), rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
+                        using (Image image = Image.FromFile(@".\jpg\南西\枠.jpg")) e.Graphics.DrawImage(image, rectSrc, 0, 0, 450, 330, GraphicsUnit.Pixel, ImgAttributes);
 
                         ImgAttributes.SetGamma(gamma);
                         ImgAttributes.SetColorKey(Color.FromArgb(colorKey3, colorKey3, colorKey3), Color.FromArgb(255, 255, 255));

@@ -19,13 +19,13 @@ namespace WeatherHacks {
             try {
                 switch(GettedDay) {
                     case 0:
-                        g.DrawImage(Image.FromFile(".\\jpg\\today.jpg"), point);
+                        using(Image image = Image.FromFile(".\\jpg\\today.jpg")) g.DrawImage(image, point);
                         break;
                     case 1:
-                        g.DrawImage(Image.FromFile(".\\jpg\\tomorrow.jpg"), point);
+                        using(Image image = Image.FromFile(".\\jpg\\tomorrow.jpg")) g.DrawImage(image, point);
                         break;
                     case 2:
-                        g.DrawImage(Image.FromFile(".\\jpg\\dayaftertomorrow.jpg"), point);
+                        using(Image image = Image.FromFile(".\\jpg\\dayaftertomorrow.jpg")) g.DrawImage(image, point);
                         break;
                 }
             } catch(System.IO.FileNotFoundException) {
@@ -36,9 +36,9 @@ namespace WeatherHacks {
                 point.X = 65;
                 point.Y = 0;
                 if(TK == 1) {
-                    g.DrawImage(Image.FromFile(".\\jpg\\tenki.jpg"), point);
+                    using(Image image = Image.FromFile(".\\jpg\\tenki.jpg")) g.DrawImage(image, point);
                 } else {
-                    g.DrawImage(Image.FromFile(".\\jpg\\kion.jpg"), point);
+                    using(Image image = Image.FromFile(".\\jpg\\kion.jpg")) g.DrawImage(image, point);
                 }
             } catch(System.IO.FileNotFoundException) {
                 System.Windows.Forms.MessageBox.Show(".\\jpg フォルダのテロップファイルが見つかりません。");
@@ -95,15 +95,10 @@ namespace WeatherHacks {
 
         /// <summary>
         /// Eleven region buttons land here with index 0 to 10. The forecast for every point is
-        /// fetched before anything is drawn or spoken, so a failed fetch leaves the previous screen
-        /// and speech unchanged.
+        /// fetched before anything is drawn or spoken, so a failed fetch shows its message and leaves
+        /// the previous screen and speech unchanged.
         /// </summary>
         private void button_process(int index) {
-            this.LoadBackGround();
-            // Each new request starts on the weather caption; WndProc flips this to true for the
-            // temperature half.
-            TenkiToKion = false;
-
             ManagePointIndex MPI = new ManagePointIndex();
             MPI.Create(index);
             
@@ -120,18 +115,29 @@ namespace WeatherHacks {
                     strGettedDay = "dayaftertomorrow";
                     break;
             }
+            // Nothing on screen changes until every point is fetched; a failure puts back the icons
+            // that RestRequest has already replaced.
+            InitializePointInfo fetched = new InitializePointInfo();
+            Image[] shownIcons = (Image[])ScreenDraw.WeatherIcon.Clone();
             try {
                 for(int i = 0;i < MPI.GetAmount();i++) {
                     PointInfo PI = RestRequest.GetPointInfo(MPI.GetPointIndex(i).PropPointId, strGettedDay, i);
                     if(PI != null) {
-                        this.IPI.SetPointInfo(i, PI);
+                        fetched.SetPointInfo(i, PI);
                     }else if(PI == null) {
                         throw new System.ApplicationException("情報の取得に失敗しました。");
                     }
                 }
-            }catch {
+            }catch(System.Exception ex) {
+                ScreenDraw.WeatherIcon = shownIcons;
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 return;
             }
+            this.IPI = fetched;
+            this.LoadBackGround();
+            // Each new request starts on the weather caption; WndProc flips this to true for the
+            // temperature half.
+            TenkiToKion = false;
             // Stored as index + 1, so the eleven buttons give 1 to 11.
             ScreenDraw.InfoFlag = index + 1;
             this.pictureBox1.Invalidate();

@@ -92,6 +92,16 @@ namespace WeatherHacks.Tests
             return form.Controls.OfType<T>().Single(c => c.Text == text);
         }
 
+        // Runs the action, closing each message box that it shows.
+        public static void Dismissing(Action action)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList().ForEach(f => f.Close());
+            timer.Start();
+            action();
+            timer.Dispose();
+        }
+
         /// <summary>The voice folders whose engine is loaded in this process now.</summary>
         public static string[] LoadedVoices()
         {
@@ -114,14 +124,17 @@ namespace WeatherHacks.Tests
         public readonly string Url;
         readonly Process process;
 
-        public Service()
+        public Service() : this(Path.Combine(App.Root, "stubs", "ForecastService", "forecast.tsv"))
+        {
+        }
+
+        internal Service(string data)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ForecastService.exe");
-            string data = Path.Combine(App.Root, "stubs", "ForecastService", "forecast.tsv");
             process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + data + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             process.StandardOutput.ReadLine();
             Url = "http://127.0.0.1:" + port + "/forecast/webservice/rest/v1";

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using WeatherHacks.Properties;
@@ -86,7 +89,25 @@ namespace WeatherHacks.Tests
                     Assert.True(Near(Tenki, picture.GetPixel(97, 15)));
                 }
             }
+            // Each repaint frees the images it loads from disk.
+            long resident = Resident();
+            for (int n = 0; n < 200; n++) Picture(form).Dispose();
+            Assert.InRange(Resident() - resident, long.MinValue, 100000000);
             form.Close();
+        }
+
+        static long Resident()
+        {
+            Process process = Process.GetCurrentProcess();
+            process.Refresh();
+            return process.WorkingSet64;
+        }
+
+        // As the end of the weather speech does.
+        static void SpeechEnded(Form1 form)
+        {
+            typeof(Form1).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { Message.Create(form.Handle, 5, IntPtr.Zero, (IntPtr)1) });
         }
 
         [Fact]
@@ -113,11 +134,28 @@ namespace WeatherHacks.Tests
             Form1 form = App.Start();
             List<string> spoken = Record();
             App.Control<Button>(form, "四国").PerformClick();
+            SpeechEnded(form);
+            Image icon = ScreenDraw.WeatherIcon[0];
             Service.PointAt("http://127.0.0.1:9/forecast/webservice/rest/v1");
-            App.Control<Button>(form, "北海道").PerformClick();
+            App.Dismissing(() => App.Control<Button>(form, "北海道").PerformClick());
             Assert.Equal(9, ScreenDraw.InfoFlag);
-            Assert.Single(spoken);
-            Assert.True(Near(Tenki, Picture(form).GetPixel(97, 15)));
+            Assert.Equal(2, spoken.Count);
+            Assert.True(Near(Kion, Picture(form).GetPixel(97, 15)));
+
+            // 網走, 北海道's third city, is unknown here: the two fetched before it stay off the map.
+            string shipped = Path.Combine(App.Root, "stubs", "ForecastService"), data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "forecast.tsv");
+            Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(data), "icons"));
+            foreach (string file in Directory.GetFiles(Path.Combine(shipped, "icons")))
+                File.Copy(file, Path.Combine(Path.GetDirectoryName(data), "icons", Path.GetFileName(file)));
+            File.WriteAllLines(data, File.ReadLines(Path.Combine(shipped, "forecast.tsv")).Where(l => !l.StartsWith("7\t")));
+            using (new Service(data))
+                App.Dismissing(() => App.Control<Button>(form, "北海道").PerformClick());
+            Directory.Delete(Path.GetDirectoryName(data), true);
+            Assert.Equal(9, ScreenDraw.InfoFlag);
+            Assert.Same(icon, ScreenDraw.WeatherIcon[0]);
+            Assert.True(Near(Kion, Picture(form).GetPixel(97, 15)));
+            SpeechEnded(form);
+            Assert.Equal(spoken[1], spoken.Last());
 
             Service.PointAt(service.Url);
             App.Control<Button>(form, "北海道").PerformClick();
