@@ -71,9 +71,10 @@ namespace WeatherHacks.Tests
             return true;
         }
 
-        /// <summary>Shows the main window and waits for its greeting.</summary>
+        /// <summary>Shows the main window, with no region on its map as at the program's start, and waits for its greeting.</summary>
         public static Form1 Start()
         {
+            ScreenDraw.InfoFlag = 0;
             long mark = Mark();
             var form = new Form1();
             form.Show();
