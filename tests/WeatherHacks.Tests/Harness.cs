@@ -125,7 +125,10 @@ namespace WeatherHacks.Tests
         public readonly string Url;
         readonly Process process;
 
-        public Service() : this(Path.Combine(App.Root, "stubs", "ForecastService", "forecast.tsv"))
+        // The stand-in's shipped data file and its icons folder.
+        public static readonly string Shipped = Path.Combine(App.Root, "stubs", "ForecastService");
+
+        public Service() : this(Path.Combine(Shipped, "forecast.tsv"))
         {
         }
 

@@ -143,14 +143,14 @@ namespace WeatherHacks.Tests
             Assert.True(Near(Kion, Picture(form).GetPixel(97, 15)));
 
             // 網走, 北海道's third city, is unknown here: the two fetched before it stay off the map.
-            string shipped = Path.Combine(App.Root, "stubs", "ForecastService"), data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "forecast.tsv");
-            Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(data), "icons"));
-            foreach (string file in Directory.GetFiles(Path.Combine(shipped, "icons")))
-                File.Copy(file, Path.Combine(Path.GetDirectoryName(data), "icons", Path.GetFileName(file)));
-            File.WriteAllLines(data, File.ReadLines(Path.Combine(shipped, "forecast.tsv")).Where(l => !l.StartsWith("7\t")));
-            using (new Service(data))
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.Combine(dir, "icons"));
+            foreach (string file in Directory.GetFiles(Path.Combine(Service.Shipped, "icons")))
+                File.Copy(file, Path.Combine(dir, "icons", Path.GetFileName(file)));
+            File.WriteAllLines(Path.Combine(dir, "forecast.tsv"), File.ReadLines(Path.Combine(Service.Shipped, "forecast.tsv")).Where(l => !l.StartsWith("7\t")));
+            using (new Service(Path.Combine(dir, "forecast.tsv")))
                 App.Dismissing(() => App.Control<Button>(form, "北海道").PerformClick());
-            Directory.Delete(Path.GetDirectoryName(data), true);
+            Directory.Delete(dir, true);
             Assert.Equal(9, ScreenDraw.InfoFlag);
             Assert.Same(icon, ScreenDraw.WeatherIcon[0]);
             Assert.True(Near(Kion, Picture(form).GetPixel(97, 15)));
